@@ -349,6 +349,18 @@ namespace DIRECTORSHOCKWAVELib
         [DispId(2)]
         void SetInstallerProgress(int __MIDL_0012);
     }
+    [Guid("166B1BC8-3F9C-11CF-8075-444553540000")]
+    [ComImport()]
+    [CoClass(typeof(ShockwaveCtlClass))]
+    public interface ShockwaveCtl : IShockwaveCtl, _ShockwaveEvents_Event
+    {
+    }
+    [Guid("644F7CB5-EE49-44FC-8587-FAA5EC7A2A3E")]
+    [ComImport()]
+    [CoClass(typeof(SwInstallerCtlClass))]
+    public interface SwInstallerCtl : ISwInstallerCtl
+    {
+    }
     /// <summary>
     /// The source interface list is a null-separated string ending in a double null. It names
     /// _ShockwaveEvents as the events this class raises through _ShockwaveEvents_Event.
@@ -386,6 +398,10 @@ namespace DIRECTORSHOCKWAVELib
         [DispId(46)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string ShockwaveVersion([In] [MarshalAs(UnmanagedType.BStr)] string Component);
+        public virtual extern event _ShockwaveEvents_ExternalEventEventHandler ExternalEvent;
+        public virtual extern event _ShockwaveEvents_ProgressEventHandler Progress;
+        public virtual extern event _ShockwaveEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        public virtual extern event _ShockwaveEvents_SetStatusEventHandler SetStatus;
     }
 
     [ComImport()]
@@ -426,6 +442,17 @@ namespace DIRECTORSHOCKWAVELib
         [PreserveSig()]
         [DispId(3)]
         void SetStatus([In][MarshalAs(UnmanagedType.BStr)] string statusMsg);
+    }
+
+    [ComEventInterface(typeof(_ShockwaveEvents), typeof(_ShockwaveEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _ShockwaveEvents_Event
+    {
+        event _ShockwaveEvents_ExternalEventEventHandler ExternalEvent;
+        event _ShockwaveEvents_ProgressEventHandler Progress;
+        event _ShockwaveEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        event _ShockwaveEvents_SetStatusEventHandler SetStatus;
     }
 
     [ComVisible(false)]
