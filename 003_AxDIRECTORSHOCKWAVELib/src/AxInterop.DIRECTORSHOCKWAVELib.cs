@@ -125,6 +125,110 @@ namespace AxDIRECTORSHOCKWAVELib
     ///</summary>
     public delegate void _ShockwaveEvents_SetStatusEventHandler(object sender, _ShockwaveEvents_SetStatusEvent e);
 
+    [System.Windows.Forms.AxHost.ClsidAttribute("{233c1507-6a77-46a4-9443-f871f945d258}")]
+    [System.ComponentModel.DesignTimeVisible(true)]
+    public class AxShockwaveCtl : System.Windows.Forms.AxHost
+    {
+        
+        private DIRECTORSHOCKWAVELib.IShockwaveCtl ocx;
+        
+        private AxShockwaveCtlEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        public AxShockwaveCtl() : 
+                base("233c1507-6a77-46a4-9443-f871f945d258")
+        {
+        }
+        
+        public event _ShockwaveEvents_ExternalEventEventHandler ExternalEvent;
+        
+        public event _ShockwaveEvents_ProgressEventHandler Progress;
+        
+        public event _ShockwaveEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        public event _ShockwaveEvents_SetStatusEventHandler SetStatus;
+        
+        public virtual void GotoMovie(string movieUrl)
+        {
+            if ((ocx == null))
+            {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoMovie", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            ocx.GotoMovie(movieUrl);
+        }
+        
+        /// <summary>
+        /// Connects the multicaster to the player's _ShockwaveEvents connection point, so the
+        /// player's events reach this control's handlers.
+        /// </summary>
+        protected override void CreateSink()
+        {
+            try
+            {
+                eventMulticaster = new AxShockwaveCtlEventMulticaster(this);
+                cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(DIRECTORSHOCKWAVELib._ShockwaveEvents));
+            }
+            catch (System.Exception )
+            {
+            }
+        }
+        
+        protected override void DetachSink()
+        {
+            try
+            {
+                cookie.Disconnect();
+            }
+            catch (System.Exception )
+            {
+            }
+        }
+        
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                ocx = ((DIRECTORSHOCKWAVELib.IShockwaveCtl)(this.GetOcx()));
+            }
+            catch (System.Exception )
+            {
+            }
+        }
+        
+        internal void RaiseOnExternalEvent(object sender, _ShockwaveEvents_ExternalEventEvent e)
+        {
+            if ((this.ExternalEvent != null))
+            {
+                this.ExternalEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnProgress(object sender, _ShockwaveEvents_ProgressEvent e)
+        {
+            if ((this.Progress != null))
+            {
+                this.Progress(sender, e);
+            }
+        }
+        
+        internal void RaiseOnReadyStateChange(object sender, _ShockwaveEvents_ReadyStateChangeEvent e)
+        {
+            if ((this.ReadyStateChange != null))
+            {
+                this.ReadyStateChange(sender, e);
+            }
+        }
+        
+        internal void RaiseOnSetStatus(object sender, _ShockwaveEvents_SetStatusEvent e)
+        {
+            if ((this.SetStatus != null))
+            {
+                this.SetStatus(sender, e);
+            }
+        }
+    }
+
     [System.Windows.Forms.AxHost.ClsidAttribute("{4db2e429-b905-479a-9eff-f7cbd9fd52de}")]
     [System.ComponentModel.DesignTimeVisible(true)]
     public class AxSwInstallerCtl : System.Windows.Forms.AxHost
