@@ -88,13 +88,12 @@ namespace DIRECTORSHOCKWAVELib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            // This is the interface id of _ShockwaveEvents, the same GUID as its Guid attribute.
-            // Changing it would look up a different or absent connection point.
-            Guid tmpguid = new System.Guid(0x166b1bc9, 0x3f9c, 0x11cf, 0x80, 0x75, 0x44, 0x45, 0x53, 0x54, 0, 0);
+            // The connection point is looked up by the interface id of _ShockwaveEvents.
+            Guid tmpguid = typeof(_ShockwaveEvents).GUID;
             // A failing lookup throws and leaves m_ConnectionPoint null, so the next add_ tries
             // Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -147,7 +146,7 @@ namespace DIRECTORSHOCKWAVELib
                             // keeps the connection.
                             if (count <= 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -193,7 +192,7 @@ namespace DIRECTORSHOCKWAVELib
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -237,7 +236,7 @@ namespace DIRECTORSHOCKWAVELib
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -281,7 +280,7 @@ namespace DIRECTORSHOCKWAVELib
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }

@@ -43,7 +43,7 @@ namespace DIRECTORSHOCKWAVELib
                         {
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         }
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     }
                 }
                 catch (Exception)
