@@ -22,7 +22,7 @@ namespace DIRECTORSHOCKWAVELib
         /// </summary>
         public int m_dwCookie;
 
-        public void ExternalEvent(string a)
+        public void ExternalEvent(string bstrEvent)
         {
             // The field is copied to a local so a concurrent change cannot turn it null between
             // the test and the call. The field is also still null briefly after Advise, before the
@@ -30,37 +30,37 @@ namespace DIRECTORSHOCKWAVELib
             var externalEventDelegate = m_ExternalEventDelegate;
             if (externalEventDelegate != null)
             {
-                externalEventDelegate(a);
+                externalEventDelegate(bstrEvent);
                 return;
             }
         }
 
-        public void Progress(int a)
+        public void Progress(int percentComplete)
         {
             var progressDelegate = m_ProgressDelegate;
             if (progressDelegate != null)
             {
-                progressDelegate(a);
+                progressDelegate(percentComplete);
                 return;
             }
         }
 
-        public void ReadyStateChange(int a)
+        public void ReadyStateChange(int newState)
         {
             var readyStateChangeDelegate = m_ReadyStateChangeDelegate;
             if (readyStateChangeDelegate != null)
             {
-                readyStateChangeDelegate(a);
+                readyStateChangeDelegate(newState);
                 return;
             }
         }
 
-        public void SetStatus(string a)
+        public void SetStatus(string statusMsg)
         {
             var setStatusDelegate = m_SetStatusDelegate;
             if (setStatusDelegate != null)
             {
-                setStatusDelegate(a);
+                setStatusDelegate(statusMsg);
                 return;
             }
         }
@@ -344,9 +344,9 @@ namespace DIRECTORSHOCKWAVELib
     public interface ISwInstallerCtl
     {
         [DispId(1)]
-        void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string __MIDL_0011);
+        void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string message);
         [DispId(2)]
-        void SetInstallerProgress(int __MIDL_0012);
+        void SetInstallerProgress(int progress);
     }
     [Guid("166B1BC8-3F9C-11CF-8075-444553540000")]
     [ComImport()]
@@ -410,9 +410,9 @@ namespace DIRECTORSHOCKWAVELib
     public class SwInstallerCtlClass : ISwInstallerCtl, SwInstallerCtl
     {
         [DispId(1)]
-        public virtual extern void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string __MIDL_0011);
+        public virtual extern void SetInstallerMessage([MarshalAs(UnmanagedType.BStr)] string message);
         [DispId(2)]
-        public virtual extern void SetInstallerProgress(int __MIDL_0012);
+        public virtual extern void SetInstallerProgress(int progress);
     }
 
     /// <summary>

@@ -245,7 +245,7 @@ namespace AxDIRECTORSHOCKWAVELib
         {
         }
         
-        public virtual void SetInstallerMessage(string __MIDL_0011)
+        public virtual void SetInstallerMessage(string message)
         {
             // ocx stays null until AttachInterfaces has run on a created control, so calling
             // before the handle exists throws instead of dereferencing null.
@@ -253,16 +253,16 @@ namespace AxDIRECTORSHOCKWAVELib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInstallerMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.SetInstallerMessage(__MIDL_0011);
+            ocx.SetInstallerMessage(message);
         }
         
-        public virtual void SetInstallerProgress(int __MIDL_0012)
+        public virtual void SetInstallerProgress(int progress)
         {
             if ((ocx == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInstallerProgress", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.SetInstallerProgress(__MIDL_0012);
+            ocx.SetInstallerProgress(progress);
         }
         
         protected override void AttachInterfaces()
